@@ -77,7 +77,7 @@ WpfButton uIArsenalButton = this.UIMainWindowWindow.UIClubsGridTable.UIArsenalRo
 	// Left Click 'Liverpool' button
 	Mouse.Click(uILiverpoolButton, new Point(48, 10));
 
-	// Left Click '&lt;Expression&gt;' button
+	// Left Click 'Manchester Utd' button
 	Mouse.Click(uIManchesterUtdButton, new Point(40, 13));
 
 	// Left Click 'Chelsea' button
