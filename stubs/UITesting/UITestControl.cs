@@ -80,10 +80,6 @@ namespace Microsoft.VisualStudio.TestTools.UITesting
     {
         private readonly UITestControl searchLimitContainer;
 
-        public UITestControl()
-        {
-        }
-
         public UITestControl(UITestControl searchLimitContainer)
         {
             this.searchLimitContainer = searchLimitContainer;
